@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.LookUp;
 using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
@@ -10,7 +9,6 @@ using Welririx.Core.Filter;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging;
 
 namespace Welririx.Core.Filter
 {

@@ -4,14 +4,11 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Reflection;
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Server;
 using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Core.Filter
@@ -255,8 +252,7 @@ namespace Welririx.Core.Filter
 						result = DeleteTableLink();
 					}
 
-					// If a link delete fails, no rollback runs here and the transaction begun
-					// above stays open, holding the failed result.
+					// If a link delete fails, the transaction begun above is rolled back.
 					if (result.IsSuccess)
 					{
 						result = DeleteInternal();
@@ -268,6 +264,10 @@ namespace Welririx.Core.Filter
 						{
 							result += RollBackTransaction("D_1107_5659");
 						}
+					}
+					else
+					{
+						result += RollBackTransaction("D_1107_5659");
 					}
 				}
 				catch (Exception excep)

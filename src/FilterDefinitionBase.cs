@@ -1,13 +1,11 @@
 #region Using directives
 
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Global;
 using Welririx.Core.Business;
 
@@ -913,7 +911,7 @@ namespace Welririx.Core.Filter
 						{
 							_filterDefinitionBaseData.SetDirty("SERIALIZEDOPERATIVES_SEARCH");
 							_filterDefinitionBaseData.SERIALIZEDOPERATIVES_SEARCH = (string)value;
-		                    InternalOnPropertyChanged("SERIALIZEDOPERATIVES", _filterDefinitionBaseData.SERIALIZEDOPERATIVES);
+		                    InternalOnPropertyChanged("SERIALIZEDOPERATIVES_SEARCH", _filterDefinitionBaseData.SERIALIZEDOPERATIVES_SEARCH);
 						}
 						if (IsEmptyValue(value))
 						{

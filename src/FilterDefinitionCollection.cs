@@ -6,14 +6,11 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Reflection;
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Server;
 using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
 
 

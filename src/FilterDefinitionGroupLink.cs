@@ -2,18 +2,14 @@
 namespace Welririx.Core.Filter
 {
    using System;
-   using System.ComponentModel;
    using System.Runtime.Serialization;
    using System.Runtime.CompilerServices;
    using System.Xml.Serialization;
    using Welririx.Core;
    using Welririx.Core.Attributes;
    using Welririx.Core.Business;
-   using Welririx.Core.Configuration;
    using Welririx.Core.Data;
-   using Welririx.Core.Data.Conditions;
    using Welririx.Core.Data.Paging;
-   using Welririx.Core.Utilities;
 
    [Serializable()]
    public class FilterDefinitionGroupLink : FilterDefinitionGroupLinkBase, IFilterDefinitionGroupLink

@@ -62,8 +62,7 @@ namespace Welririx.Core.Filter
     [ Obsolete("This method has been deprecated, use the Update method") ]
     public Result UpdateFilterGroup()
     {
-       Result ret = Result.Success;     
-       return ret;
+       return this.Update();
     }
 
     /// <summary>
@@ -178,8 +177,7 @@ namespace Welririx.Core.Filter
     /// </summary>
     public override Result Update()
     {
-       // Updates are always rejected with -1; UpdateFilterGroup does not call this and always
-       // reports success without saving.
+       // Updates are always rejected with -1, through UpdateFilterGroup as well.
        return new Result(-1, ResultSeverity.Error, "This method is not supported by the current business object");
     }
 

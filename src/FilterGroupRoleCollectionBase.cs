@@ -5,7 +5,6 @@ namespace Welririx.Core.Filter
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Configuration;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
     using System.CodeDom.Compiler;
