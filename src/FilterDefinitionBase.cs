@@ -950,6 +950,7 @@ namespace Welririx.Core.Filter
 			_filterDefinitionBaseData.MODDTTM = NullDefault.DateTimeDefault; 
 			_filterDefinitionBaseData.NAME = NullDefault.StringDefault; 
 			_filterDefinitionBaseData.SERIALIZEDOPERATIVES = NullDefault.StringDefault; 
+			_filterDefinitionBaseData.SERIALIZEDOPERATIVES_SEARCH = NullDefault.StringDefault; 
 			// This class's fields are set first, then the base class applies its own defaults.
 			base.SetDefaultValues();
 		}
