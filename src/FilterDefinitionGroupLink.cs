@@ -166,14 +166,14 @@ namespace Welririx.Core.Filter
          get { return _filterDefinitionGroupLinkBaseData.DEFINITIONKEY; }
          set
          {
-            bool bNotify = false, bNotifyParent = false;
+            bool bNotifyParent = false, bSendEvent = false;
             if (_filterDefinitionGroupLinkBaseData.DEFINITIONKEY != value)
             {
                _filterDefinitionGroupLinkBaseData.SetDirty("DEFINITIONKEY");
-               bNotifyParent = true;
+               bSendEvent = true;
                IsValid = false;
                IsLoaded = false;
-               bNotify = true;
+               bNotifyParent = true;
             }
 
             if (Component.IsEmptyValue(value))
@@ -187,11 +187,11 @@ namespace Welririx.Core.Filter
                _filterDefinitionGroupLinkBaseData.DEFINITIONKEY = value;
             }
 
-            if (bNotify)
+            if (bNotifyParent)
             {
                NotifyParent();
             }
-            if (bNotifyParent)
+            if (bSendEvent)
             {
                InternalOnPropertyChanged("DEFINITIONKEY", _filterDefinitionGroupLinkBaseData.DEFINITIONKEY);
             }
@@ -203,14 +203,14 @@ namespace Welririx.Core.Filter
          get { return _filterDefinitionGroupLinkBaseData.GROUPKEY; }
          set
          {
-            bool bNotify = false, bNotifyParent = false;
+            bool bNotifyParent = false, bSendEvent = false;
             if (_filterDefinitionGroupLinkBaseData.GROUPKEY != value)
             {
                _filterDefinitionGroupLinkBaseData.SetDirty("GROUPKEY");
-               bNotifyParent = true;
+               bSendEvent = true;
                IsValid = false;
                IsLoaded = false;
-               bNotify = true;
+               bNotifyParent = true;
             }
 
             if (Component.IsEmptyValue(value))
@@ -224,11 +224,11 @@ namespace Welririx.Core.Filter
                _filterDefinitionGroupLinkBaseData.GROUPKEY = value;
             }
 
-            if (bNotify)
+            if (bNotifyParent)
             {
                NotifyParent();
             }
-            if (bNotifyParent)
+            if (bSendEvent)
             {
                InternalOnPropertyChanged("GROUPKEY", _filterDefinitionGroupLinkBaseData.GROUPKEY);
             }

@@ -66,7 +66,7 @@ namespace Welririx.Core.Filter
         { 
             get
             {
-                return (Welririx.Core.Business.IComponentData)_filterGroupBaseData;
+                return _filterGroupBaseData;
             }
         }
 
@@ -82,7 +82,7 @@ namespace Welririx.Core.Filter
                 if (ret[0].Code == ResultCode.CHILD_COMPONENT_CREATED_SUCCESS)
                 {
                     /* Set up the parent/child relationship values */
-                    ((IFilterDefinitionGroupLinkCollectionBase)(IFilterDefinitionGroupLinkCollection)comp).GroupKey = _filterGroupBaseData.FILTERGROUPKEY;
+                    ((IFilterDefinitionGroupLinkCollectionBase)comp).GroupKey = _filterGroupBaseData.FILTERGROUPKEY;
                 }
                 return (IFilterDefinitionGroupLinkCollection)comp;
             }
@@ -98,7 +98,7 @@ namespace Welririx.Core.Filter
                 if (ret[0].Code == ResultCode.CHILD_COMPONENT_CREATED_SUCCESS)
                 {
                     /* Set up the parent/child relationship values */
-                    ((IFilterGroupRoleCollectionBase)(IFilterGroupRoleCollection)comp).FilterGroup = _filterGroupBaseData.FILTERGROUPKEY;
+                    ((IFilterGroupRoleCollectionBase)comp).FilterGroup = _filterGroupBaseData.FILTERGROUPKEY;
                 }
                 return (IFilterGroupRoleCollection)comp;
             }
@@ -117,7 +117,7 @@ namespace Welririx.Core.Filter
             }
             set
             {
-                bool bChoppedValue = false; // indicates if the input value needed to be modified.
+                bool bNotifyParent = false; // indicates if the parent component must be notified of the change.
                 bool bValueChanged = false; // indicates if the input value was different from the internal value.
                 
                 if (_filterGroupBaseData.FILTERGROUPKEY != value)
@@ -126,7 +126,7 @@ namespace Welririx.Core.Filter
                     bValueChanged = true; 
                     IsValid = false;
                     IsLoaded = false;
-                    bChoppedValue = true;
+                    bNotifyParent = true;
                 }
                 
                 if (IsEmptyValue(value))
@@ -146,7 +146,7 @@ namespace Welririx.Core.Filter
 //  component if it is OK to change the value and set the value to 
 //  default if necessary.  
 ////////////////////////////////////////////////////////////////////////
-                if(bChoppedValue)
+                if(bNotifyParent)
                 {
                     NotifyParent();
                 }

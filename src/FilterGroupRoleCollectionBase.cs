@@ -74,15 +74,15 @@ namespace Welririx.Core.Filter
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool bNotifyParent = false;
+                bool bSendEvent = false;
                 if (this._filterGroupRoleBaseData.FILTERGROUPKEY != value)
                 {
                     this._filterGroupRoleBaseData.SetDirty("FILTERGROUPKEY");
-                    flag2 = true;
+                    bSendEvent = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    bNotifyParent = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -94,11 +94,11 @@ namespace Welririx.Core.Filter
                     this._filterGroupRoleBaseData.SetNotNull("FILTERGROUPKEY");
                     this._filterGroupRoleBaseData.FILTERGROUPKEY = value;
                 }
-                if (flag)
+                if (bNotifyParent)
                 {
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (bSendEvent)
                 {
                     base.InternalOnPropertyChanged("FILTERGROUPKEY", this._filterGroupRoleBaseData.FILTERGROUPKEY);
                 }
@@ -116,15 +116,15 @@ namespace Welririx.Core.Filter
             }
             set
             {
-                bool flag = false;
-                bool flag2 = false;
+                bool bNotifyParent = false;
+                bool bSendEvent = false;
                 if (this._filterGroupRoleBaseData.ROLEKEY != value)
                 {
                     this._filterGroupRoleBaseData.SetDirty("ROLEKEY");
-                    flag2 = true;
+                    bSendEvent = true;
                     base.IsValid = false;
                     base.IsLoaded = false;
-                    flag = true;
+                    bNotifyParent = true;
                 }
                 if (Component.IsEmptyValue(value))
                 {
@@ -136,11 +136,11 @@ namespace Welririx.Core.Filter
                     this._filterGroupRoleBaseData.SetNotNull("ROLEKEY");
                     this._filterGroupRoleBaseData.ROLEKEY = value;
                 }
-                if (flag)
+                if (bNotifyParent)
                 {
                     base.NotifyParent();
                 }
-                if (flag2)
+                if (bSendEvent)
                 {
                     base.InternalOnPropertyChanged("ROLEKEY", this._filterGroupRoleBaseData.ROLEKEY);
                 }
@@ -178,19 +178,15 @@ namespace Welririx.Core.Filter
         /// </returns>
         public override object GetDataValue(string name)
         {
-            object obj2 = null;
             switch (name.ToUpper())
             {
                 case "FILTERGROUPKEY":
-                    obj2 = this._filterGroupRoleBaseData.FILTERGROUPKEY;
-                    return obj2;
+                    return this._filterGroupRoleBaseData.FILTERGROUPKEY;
 
                 case "ROLEKEY":
-                    obj2 = this._filterGroupRoleBaseData.ROLEKEY;
-                    return obj2;
+                    return this._filterGroupRoleBaseData.ROLEKEY;
             }
-            obj2 = base.GetDataValue(name);
-            return obj2;
+            return base.GetDataValue(name);
         }
         /// <summary>
         ///   <para>Gets the schema table using static reference.</para>
@@ -234,17 +230,13 @@ namespace Welririx.Core.Filter
         /// </returns>
         public override Result SetDataValue(string name, object value)
         {
-            Result emptyResult = Result.Success;
+            Result result = Result.Success;
             switch (name.ToUpper())
             {
                 case "FILTERGROUPKEY":
                     if (!(value is int))
                     {
-                        long messageId = 28011L;
-                        ResultSeverity severity = ResultSeverity.Error;
-                        string errorMessageKey = "Component_ErrorInvalidValue";
-                        string[] arguments = new string[] { name, "System.Int32", Convert.ToString(value) };
-                        emptyResult = new Result(messageId, severity, base.LoadLocalString(errorMessageKey, arguments));
+                        result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         break;
                     }
                     if (((int) value) != this._filterGroupRoleBaseData.FILTERGROUPKEY)
@@ -267,11 +259,7 @@ namespace Welririx.Core.Filter
                 case "ROLEKEY":
                     if (!(value is int))
                     {
-                        long num2 = 28011L;
-                        ResultSeverity error = ResultSeverity.Error;
-                        string str2 = "Component_ErrorInvalidValue";
-                        string[] strArray2 = new string[] { name, "System.Int32", Convert.ToString(value) };
-                        emptyResult = new Result(num2, error, base.LoadLocalString(str2, strArray2));
+                        result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, base.LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
                         break;
                     }
                     if (((int) value) != this._filterGroupRoleBaseData.ROLEKEY)
@@ -292,10 +280,10 @@ namespace Welririx.Core.Filter
                     break;
 
                 default:
-                    emptyResult = base.SetDataValue(name, value);
+                    result = base.SetDataValue(name, value);
                     break;
             }
-            return emptyResult;
+            return result;
         }
         /// <summary>
         ///   <para>Sets the default values that were defined in metadata for each property.</para>
