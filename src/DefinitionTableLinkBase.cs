@@ -282,7 +282,7 @@ namespace Welririx.Core.Filter
 				else
       				res = GetChild("Welririx.Core.Filter.FilterDefinition", "DefinitionKey_Reference", ref child, true);
 
-				if (res[0].Code == 30L)
+				if (res[0].Code == ResultCode.CHILD_COMPONENT_CREATED_SUCCESS)
 				{
 					((Welririx.Core.Filter.IFilterDefinitionBase)child).DefinitionKey = _definitionTableLinkBaseData.DEFINITIONKEY;
 				}
@@ -322,7 +322,7 @@ namespace Welririx.Core.Filter
 				}
 				else
 				{
-					SetChild("Welririx.Core.Filter.FilterDefinition", "DefinitionKey_Reference", (Welririx.Core.Filter.IFilterDefinition)value);
+					SetChild("Welririx.Core.Filter.FilterDefinition", "DefinitionKey_Reference", value);
 					_definitionTableLinkBaseData.DEFINITIONKEY = ((Welririx.Core.Filter.IFilterDefinitionBase)value).DefinitionKey;
 					_definitionTableLinkBaseData.SetNotNull("DEFINITIONKEY");
 				}
@@ -442,7 +442,7 @@ namespace Welririx.Core.Filter
 				else
       				res = GetChild("Welririx.MetaData.Table", "TableKey_Reference", ref child, true);
 
-				if (res[0].Code == 30L)
+				if (res[0].Code == ResultCode.CHILD_COMPONENT_CREATED_SUCCESS)
 				{
 					((Welririx.MetaData.ITableBase)child).Key = _definitionTableLinkBaseData.TABLEKEY;
 				}
@@ -482,7 +482,7 @@ namespace Welririx.Core.Filter
 				}
 				else
 				{
-					SetChild("Welririx.MetaData.Table", "TableKey_Reference", (Welririx.MetaData.ITable)value);
+					SetChild("Welririx.MetaData.Table", "TableKey_Reference", value);
 					_definitionTableLinkBaseData.TABLEKEY = ((Welririx.MetaData.ITableBase)value).Key;
 					_definitionTableLinkBaseData.SetNotNull("TABLEKEY");
 				}
@@ -870,7 +870,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						ret = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						ret = new Result(ResultCodes.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -899,7 +899,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						ret = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						ret = new Result(ResultCodes.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -928,7 +928,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						ret = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						ret = new Result(ResultCodes.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -956,7 +956,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						ret = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						ret = new Result(ResultCodes.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -985,7 +985,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						ret = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						ret = new Result(ResultCodes.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1014,7 +1014,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						ret = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+						ret = new Result(ResultCodes.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1043,7 +1043,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						ret = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						ret = new Result(ResultCodes.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}
 					break;
 				}
@@ -1071,7 +1071,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						ret = new Result(28011L,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						ret = new Result(ResultCodes.Component_ErrorInvalidValue,ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}
 					break;
 				}

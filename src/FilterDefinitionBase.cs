@@ -689,7 +689,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 				break;
 						
@@ -718,7 +718,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
 					}
 				break;
 						
@@ -753,7 +753,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.Int32",System.Convert.ToString(value)));
 					}
 				break;
 						
@@ -784,7 +784,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 				break;
 						
@@ -813,7 +813,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 				break;
 						
@@ -842,7 +842,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.DateTime",System.Convert.ToString(value)));
 					}
 				break;
 						
@@ -871,7 +871,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 				break;
 						
@@ -900,7 +900,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 				break;
 						
@@ -925,7 +925,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",name,"System.String",System.Convert.ToString(value)));
 					}
 				break;
 				// Names not listed here are handled by the base class, which also decides the

@@ -161,7 +161,7 @@ namespace Welririx.Core.Filter
 					result = GetChild("Welririx.Core.Filter.FilterDefinition", "DefinitionKey", ref oComponent, true);
 				}
 				
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.CHILD_COMPONENT_CREATED_SUCCESS)
 				{
 					((IFilterDefinitionBase)oComponent).DefinitionKey = _filterDefinitionGroupLinkBaseData.DEFINITIONKEY;
 				}
@@ -288,7 +288,7 @@ namespace Welririx.Core.Filter
 					result = GetChild("Welririx.Core.Filter.FilterGroup", "GroupKey", ref oComponent, true);
 				}
 				
-				if (result[0].Code == 30)
+				if (result[0].Code == ResultCode.CHILD_COMPONENT_CREATED_SUCCESS)
 				{
 					((IFilterGroupBase)oComponent).FilterGroupKey = _filterDefinitionGroupLinkBaseData.GROUPKEY;
 				}
@@ -669,7 +669,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 		
@@ -696,7 +696,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 		
@@ -724,7 +724,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 		
@@ -752,7 +752,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.Int32", Convert.ToString(value)));
 					}
 					break;
 		
@@ -779,7 +779,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.String", Convert.ToString(value)));
 					}
 					break;
 		
@@ -806,7 +806,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
+						result = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, this.LoadLocalString("Component_ErrorInvalidValue", name , "System.DateTime", Convert.ToString(value)));
 					}
 					break;
 		

@@ -70,7 +70,7 @@ namespace Welririx.Core.Filter
 					structureResult = GetChild("Welririx.Core.Filter.FilterGroup", "FilterGroup", ref structureReference, true);
 				}
 
-				if (structureResult[0].Code == 30 )
+				if (structureResult[0].Code == ResultCode.CHILD_COMPONENT_CREATED_SUCCESS )
 				{
 					((IFilterGroupBase)structureReference).FilterGroupKey = _filterGroupRoleBaseData.FILTERGROUPKEY;
 				}
@@ -145,7 +145,7 @@ namespace Welririx.Core.Filter
 
 				structureResult = GetChild("Welririx.Core.AccessControl.AccessRole", "Role", ref structureReference, true);
 
-				if (structureResult[0].Code == 30 )
+				if (structureResult[0].Code == ResultCode.CHILD_COMPONENT_CREATED_SUCCESS )
 				{
 					((IAccessRoleBase)structureReference).RoleKey = _filterGroupRoleBaseData.ROLEKEY;
 				}
@@ -498,7 +498,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						rtn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ) );
+						rtn = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ) );
 					}
 					break;
 				case "ADDDTTM":
@@ -522,7 +522,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						rtn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ) );
+						rtn = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ) );
 					}
 					break;
 				case "FILTERGROUPKEY":
@@ -548,7 +548,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						rtn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ) );
+						rtn = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ) );
 					}
 					break;
 				case "MODBY":
@@ -572,7 +572,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						rtn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ) );
+						rtn = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value) ) );
 					}
 					break;
 				case "MODDTTM":
@@ -596,7 +596,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						rtn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ) );
+						rtn = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value) ) );
 					}
 					break;
 				case "ROLEKEY":
@@ -622,7 +622,7 @@ namespace Welririx.Core.Filter
 					}
 					else
 					{
-						rtn = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ) );
+						rtn = new Result(ResultCodes.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value) ) );
 					}
 					break;
 				default:
