@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Welririx.Core.Filter.Tests
 {
-	/// <summary>Jobs 9 and 11: columns by name, change events and serialization.</summary>
+	/// <summary>Columns by name, change events and serialization.</summary>
 	public class FieldTests : FilterTestBase
 	{
 		[Fact]

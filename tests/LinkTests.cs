@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Welririx.Core.Filter.Tests
 {
-	/// <summary>Jobs 2, 3, 5, 6 and 7: link rows written through references, checked against the records they point at.</summary>
+	/// <summary>Link rows written through references, checked against the records they point at.</summary>
 	public class LinkTests : FilterTestBase
 	{
 		[Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Welririx.Core.Filter.Tests
 {
-	/// <summary>Job 8: child lists and whole-table collections.</summary>
+	/// <summary>Child lists and whole-table collections.</summary>
 	public class ListTests : FilterTestBase
 	{
 		private static object[] Values(IComponentCollection list, string column)

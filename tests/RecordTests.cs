@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Welririx.Core.Filter.Tests
 {
-	/// <summary>Jobs 1 and 4: definitions and groups saved, read back, changed and deleted.</summary>
+	/// <summary>Definitions and groups saved, read back, changed and deleted.</summary>
 	public class RecordTests : FilterTestBase
 	{
 		[Fact]

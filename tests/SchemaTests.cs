@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Welririx.Core.Filter.Tests
 {
-	/// <summary>Job 10: the schema the components describe themselves with.</summary>
+	/// <summary>The schema the components describe themselves with.</summary>
 	public class SchemaTests
 	{
 		[Fact]

@@ -1,5 +1,6 @@
 // The README's example. It does the host's part (a user, an access role and a metadata table in
-// the stand-in database), then runs the module's jobs with components made as the module makes them.
+// the stand-in database), then saves, links, lists, changes and deletes filter records with
+// components made as the module makes them.
 using System;
 using System.Linq;
 using Welririx.Core;
